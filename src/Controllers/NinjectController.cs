@@ -9,9 +9,9 @@ namespace App.DependencyInjection.Controllers
         private readonly NinjectModule Module;
         public IKernel Kernel { get; private set; }
 
-        public NinjectController(NinjectModule modul)
+        public NinjectController(NinjectModule module)
         {
-            Module = modul;
+            Module = module;
             ResetModule();
         }
 
